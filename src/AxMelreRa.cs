@@ -792,5 +792,64 @@ namespace AxMelreRa {
                 return ocx.LastPerOpr;
             }
         }
+        
+        protected override void CreateSink() {
+            try {
+                this.eventMulticaster = new AxMivolixFPControlEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(MelreRa.__MivolixFPControl));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void DetachSink() {
+            try {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void AttachInterfaces() {
+            try {
+                this.ocx = ((MelreRa._MivolixFPControl)(this.GetOcx()));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        internal void RaiseOnFPError(object sender, __MivolixFPControl_FPErrorEvent e) {
+            if ((this.fpErrorEventHandler != null)) {
+                this.fpErrorEventHandler(sender, e);
+            }
+        }
+    }
+    
+    public delegate void __MivolixFPControl_FPErrorEventHandler(object sender, __MivolixFPControl_FPErrorEvent e);
+    
+    public class __MivolixFPControl_FPErrorEvent {
+        
+        public short errorLevel;
+        
+        public int errorCode;
+        
+        public __MivolixFPControl_FPErrorEvent(short errorLevel, int errorCode) {
+            this.errorLevel = errorLevel;
+            this.errorCode = errorCode;
+        }
+    }
+    
+    public class AxMivolixFPControlEventMulticaster : MelreRa.__MivolixFPControl {
+        
+        private AxMivolixFPControl parent;
+        
+        public AxMivolixFPControlEventMulticaster(AxMivolixFPControl parent) {
+            this.parent = parent;
+        }
+        
+        public virtual void FPError(short errorLevel, int errorCode) {
+            __MivolixFPControl_FPErrorEvent fperrorEvent = new __MivolixFPControl_FPErrorEvent(errorLevel, errorCode);
+            this.parent.RaiseOnFPError(this.parent, fperrorEvent);
+        }
     }
 }

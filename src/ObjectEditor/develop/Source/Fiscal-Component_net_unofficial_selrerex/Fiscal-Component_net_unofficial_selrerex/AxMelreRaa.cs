@@ -81,14 +81,14 @@ namespace AxMelreRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				a =
-					(__MivolixFPControl_FPErrorEventHandler) Delegate.Combine(a, value);
+				fpErrorEventHandler =
+					(__MivolixFPControl_FPErrorEventHandler) Delegate.Combine(fpErrorEventHandler, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				a =
-					(__MivolixFPControl_FPErrorEventHandler) Delegate.Remove(a, value);
+				fpErrorEventHandler =
+					(__MivolixFPControl_FPErrorEventHandler) Delegate.Remove(fpErrorEventHandler, value);
 			}
 		}
 
