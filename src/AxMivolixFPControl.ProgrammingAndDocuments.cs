@@ -18,7 +18,7 @@ namespace AxMelreRa
 					throw new AxHost.InvalidActiveXStateException("OEMStringConversion", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (bool) ocx.OEMStringConversion;
+				return ocx.OEMStringConversion;
 			}
 			set
 			{
@@ -27,7 +27,7 @@ namespace AxMelreRa
 					throw new AxHost.InvalidActiveXStateException("OEMStringConversion", 
 						AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.OEMStringConversion = (bool) value;
+				ocx.OEMStringConversion = value;
 
 			}
 		}
@@ -43,7 +43,7 @@ namespace AxMelreRa
 					throw new AxHost.InvalidActiveXStateException("LastForeignCurrencyCode", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (short) ocx.LastForeignCurrencyCode;
+				return ocx.LastForeignCurrencyCode;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace AxMelreRa
 					throw new AxHost.InvalidActiveXStateException("LastForeignCurrencyDescription", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (string) ocx.LastForeignCurrencyDescription;
+				return ocx.LastForeignCurrencyDescription;
 			}
 		}
 		[DispId(1745028547)]
@@ -72,7 +72,7 @@ namespace AxMelreRa
 					throw new AxHost.InvalidActiveXStateException("LastForeignCurrencyChangeRate", 
 						AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (double) ocx.LastForeignCurrencyChangeRate;
+				return ocx.LastForeignCurrencyChangeRate;
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintRecAdjustment(
+			return ocx.PrintRecAdjustment(
 				operatorCode, 
 				description
 				, amount, 
@@ -126,7 +126,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 	
-			return (short) ocx.GetForeignCurrency(
+			return ocx.GetForeignCurrency(
 				currencyCode);
 		}
 
@@ -143,7 +143,7 @@ namespace AxMelreRa
 			}
 			
 
-			return (short) ocx.SetForeignCurrency(
+			return ocx.SetForeignCurrency(
 				currencyCode,
 				currencyDescription
 				,currencyChangeRate, 
@@ -159,7 +159,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetPLU(
+			return ocx.GetPLU(
 				pLUCode);
 		}
 
@@ -173,7 +173,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetVatTable(
+			return ocx.SetVatTable(
 				vatCode
 				,vatValue);
 		}
@@ -187,7 +187,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetVatTable(
+			return ocx.GetVatTable(
 				vatCode);
 		}
 
@@ -201,7 +201,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetFlags(
+			return ocx.SetFlags(
 				flagIdx
 				,flagValue);
 		}
@@ -215,7 +215,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetFlags(
+			return ocx.GetFlags(
 				flagIdx);
 		}
 
@@ -229,7 +229,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetConfigurazion(
+			return ocx.SetConfigurazion(
 				confIdx
 				,confValue);
 		}
@@ -243,7 +243,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetConfigurazion(
+			return ocx.GetConfigurazion(
 				confIdx);
 		}
 
@@ -257,7 +257,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetHeaderFont(
+			return ocx.SetHeaderFont(
 				headerRowIndex
 				,headerRowFont);
 		}
@@ -271,7 +271,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetHeaderFont(
+			return ocx.GetHeaderFont(
 				headerRowIndex);
 		}
 
@@ -289,7 +289,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintRecAdjustmentVoid(
+			return ocx.PrintRecAdjustmentVoid(
 				operatorCode
 				,description
 				,amount
@@ -312,7 +312,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintRecTotalVoid(
+			return ocx.PrintRecTotalVoid(
 				operatorCode
 				,description
 				,amount
@@ -330,7 +330,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrinterStatus(
+			return ocx.PrinterStatus(
 				operatorCode);
 		}
 
@@ -343,7 +343,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrinterReset(
+			return ocx.PrinterReset(
 				operatorCode);
 		}
 
@@ -357,7 +357,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.DisplayText(
+			return ocx.DisplayText(
 				operatorCode
 				,text
 				, 0
@@ -375,7 +375,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("DisplayText", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.DisplayText(
+			return ocx.DisplayText(
 				operatorCode
 				,text
 				,displayType
@@ -391,7 +391,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.EJStatus(
+			return ocx.EJStatus(
 				operatorCode);
 		}
 
@@ -413,7 +413,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.Get_PrintEJData(
+			return ocx.Get_PrintEJData(
 				operatorCode
 				,operationType
 				,receiptType
@@ -435,7 +435,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.EJFormat(
+			return ocx.EJFormat(
 				operatorCode);
 		}
 
@@ -448,7 +448,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.OpenDrawer(
+			return ocx.OpenDrawer(
 				operatorCode);
 		}
 
@@ -461,7 +461,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.DisableKeyboard(
+			return ocx.DisableKeyboard(
 				operatorCode);
 		}
 
@@ -474,7 +474,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.EnableKeyboard(
+			return ocx.EnableKeyboard(
 				operatorCode);
 		}
 
@@ -487,7 +487,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetDailyData(
+			return ocx.GetDailyData(
 				index,0);
 		}
 
@@ -501,7 +501,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetDailyData(
+			return ocx.GetDailyData(
 				index
 				,number);
 		}
@@ -515,7 +515,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			
-			return (short) ocx.GetHistoricData(
+			return ocx.GetHistoricData(
 				index, 0);
 		}
 
@@ -529,7 +529,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetHistoricData(
+			return ocx.GetHistoricData(
 				index
 				,number);
 		}
@@ -541,7 +541,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("ReadGranTotal", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.ReadGranTotal();
+			return ocx.ReadGranTotal();
 		}
 
 		public virtual short PrintZReport(
@@ -553,7 +553,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintZReport(
+			return ocx.PrintZReport(
 				operatorCode);
 		}
 
@@ -565,7 +565,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("PrintZReport_FinancialData", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.PrintZReport_FinancialData(
+			return ocx.PrintZReport_FinancialData(
 				operatorCode);
 		}
 
@@ -580,7 +580,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintFMReportByNumber(
+			return ocx.PrintFMReportByNumber(
 				operatorCode
 				,n1
 				,n2);
@@ -601,7 +601,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintFMReportByDate(
+			return ocx.PrintFMReportByDate(
 				operatorCode
 				,dD1
 				,mM1
@@ -626,7 +626,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintFMReportSummingByDate(
+			return ocx.PrintFMReportSummingByDate(
 				operatorCode
 				,dD1
 				,mM1
@@ -645,7 +645,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.PrintFMReportAll(
+			return ocx.PrintFMReportAll(
 				operatorCode);
 		}
 
@@ -659,7 +659,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetHeaderLine(
+			return ocx.SetHeaderLine(
 				rowIndex
 				,rowText);
 		}
@@ -673,7 +673,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetHeaderLine(
+			return ocx.GetHeaderLine(
 				rowIndex);
 		}
 
@@ -688,7 +688,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetFiscalManufacturingSerialNumber(
+			return ocx.SetFiscalManufacturingSerialNumber(
 				operatorCode
 				,serialNumber
 				,printerModel);
@@ -703,7 +703,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			return
-				(short) ocx.GetFiscalManufacturingSerialNumber(
+				ocx.GetFiscalManufacturingSerialNumber(
 				operatorCode);
 	
 		}
@@ -721,7 +721,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			return 
-				(short) ocx.SetFiscalSerialNumber(
+				ocx.SetFiscalSerialNumber(
 				operatorCode
 				,fiscalSerialNumber
 				,printerModel
@@ -738,7 +738,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("GetFiscalSerialNumber", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.GetFiscalSerialNumber(
+			return ocx.GetFiscalSerialNumber(
 				operatorCode);
 	
 		}
@@ -757,7 +757,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.Get_PrintReport(
+			return ocx.Get_PrintReport(
 				operatorCode
 				,operationType
 				,reportType
@@ -787,7 +787,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.Get_PrintFMReport(
+			return ocx.Get_PrintFMReport(
 				operatorCode
 				,operationType
 				,reportAmountType
@@ -832,7 +832,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.Get_PrintEJReport(
+			return ocx.Get_PrintEJReport(
 				operatorCode
 				,operationType
 				,documentType
@@ -869,7 +869,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetDate(
+			return ocx.SetDate(
 				dd
 				,mM
 				,yYYY
@@ -886,7 +886,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetDate();
+			return ocx.GetDate();
 	
 		}
 
@@ -909,7 +909,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetDepartment(
+			return ocx.SetDepartment(
 				departmentCode
 				,description
 				,price1
@@ -932,7 +932,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("GetDepartment", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.GetDepartment(
+			return ocx.GetDepartment(
 				departmentCode);
 		}
 
@@ -951,7 +951,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetPLU(
+			return ocx.SetPLU(
 				pLUCode
 				,description
 				,price1
@@ -972,7 +972,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 					
-			return (short) ocx.opMemoryDump(
+			return ocx.opMemoryDump(
 				memoryType
 				,initAddress
 				,bytesToRead);
@@ -988,7 +988,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 					
-			return (short) ocx.opChiudiScontrinoFiscale(
+			return ocx.opChiudiScontrinoFiscale(
 				codOpr);
 		}
 
@@ -1004,7 +1004,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.opBeginFiscalDocument(
+			return ocx.opBeginFiscalDocument(
 				operatorCode
 				,totalAmount
 				,invoiceType
@@ -1021,7 +1021,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.opPrintTotalAmountFiscalDocument(
+			return ocx.opPrintTotalAmountFiscalDocument(
 				operatorCode
 				,spare);
 		}
@@ -1037,7 +1037,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.opEndFiscalDocument(
+			return ocx.opEndFiscalDocument(
 				operatorCode
 				,confirmed
 				,spare);
@@ -1056,7 +1056,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetInvoiceParameters(
+			return ocx.SetInvoiceParameters(
 				invoiceNumber
 				,totalNumberOfLines
 				,totalNumberOfHeaderLines
@@ -1077,7 +1077,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetFiscalDocParameters(
+			return ocx.SetFiscalDocParameters(
 				fiscalDocumentNumber
 				,totalNumberOfLines
 				,totalNumberOfHeaderLines
@@ -1101,7 +1101,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetInvoiceManagement(
+			return ocx.SetInvoiceManagement(
 				operatorCode
 				,invoiceType
 				,operationType
@@ -1135,7 +1135,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("FiscalDocumentRecord", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.FiscalDocumentRecord(
+			return ocx.FiscalDocumentRecord(
 				operatorCode
 				,invoiceType
 				,amount1
@@ -1165,7 +1165,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.SetInvoiceTrailerLine(
+			return ocx.SetInvoiceTrailerLine(
 				trailerLineNumber
 				,trailerLineDescription);
 		}
@@ -1179,7 +1179,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetInvoiceTrailerLine(
+			return ocx.GetInvoiceTrailerLine(
 				trailerLineNumber);
 		}
 
@@ -1191,7 +1191,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("opReadMaintenanceCounter", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.opReadMaintenanceCounter(
+			return ocx.opReadMaintenanceCounter(
 				counterType, 
 				false);
 		}
@@ -1206,7 +1206,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.opReadMaintenanceCounter(
+			return ocx.opReadMaintenanceCounter(
 				counterType
 				,resetCounter);
 		}
@@ -1219,7 +1219,7 @@ namespace AxMelreRa
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (short) ocx.GetInvoiceParameters();
+			return ocx.GetInvoiceParameters();
 	
 		}
 
@@ -1230,7 +1230,7 @@ namespace AxMelreRa
 				throw new AxHost.InvalidActiveXStateException("GetFiscalDocParameters", 
 					AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return (short) ocx.GetFiscalDocParameters();
+			return ocx.GetFiscalDocParameters();
 		}
 	}
 }

@@ -577,7 +577,7 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opMsgVisoreCortesia", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      short retVal = this.ocx.opMsgVisoreCortesia(codOpr, descr, ((short)(0)), ((short)(0)));
+      short retVal = this.ocx.opMsgVisoreCortesia(codOpr, descr, 0, 0);
       return retVal;
     }
   }
