@@ -114,16 +114,14 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opReparto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray567 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         prezzo,
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType568 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo569 = tempType568.GetMethod("opReparto");
-      short retVal = ((short)(tempMethodInfo569.Invoke(this.ocx, paramArray567)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opReparto").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opReparto(short codOpr, string descProd, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -151,7 +149,7 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoQInt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray596 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         qta,
@@ -159,9 +157,7 @@ namespace AxMelreRa {
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType597 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo598 = tempType597.GetMethod("opRepartoQInt");
-      short retVal = ((short)(tempMethodInfo598.Invoke(this.ocx, paramArray596)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoQInt").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opRepartoQInt(short codOpr, string descProd, short qta, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -175,7 +171,7 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoQDec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray613 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         qtaDec,
@@ -183,9 +179,7 @@ namespace AxMelreRa {
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType614 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo615 = tempType614.GetMethod("opRepartoQDec");
-      short retVal = ((short)(tempMethodInfo615.Invoke(this.ocx, paramArray613)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoQDec").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opRepartoQDec(short codOpr, string descProd, float qtaDec, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -199,16 +193,14 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoStorno", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray630 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         prezzo,
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType631 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo632 = tempType631.GetMethod("opRepartoStorno");
-      short retVal = ((short)(tempMethodInfo632.Invoke(this.ocx, paramArray630)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoStorno").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opRepartoStorno(short codOpr, string descProd, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -222,7 +214,7 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoStornoQDec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray646 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         qtaDec,
@@ -230,9 +222,7 @@ namespace AxMelreRa {
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType647 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo648 = tempType647.GetMethod("opRepartoStornoQDec");
-      short retVal = ((short)(tempMethodInfo648.Invoke(this.ocx, paramArray646)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoStornoQDec").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opRepartoStornoQDec(short codOpr, string descProd, float qtaDec, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -246,7 +236,7 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoStornoQInt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray662 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         qta,
@@ -254,9 +244,7 @@ namespace AxMelreRa {
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType663 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo664 = tempType663.GetMethod("opRepartoStornoQInt");
-      short retVal = ((short)(tempMethodInfo664.Invoke(this.ocx, paramArray662)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoStornoQInt").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opRepartoStornoQInt(short codOpr, string descProd, short qta, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -270,16 +258,14 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoReso", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray678 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         prezzo,
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType679 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo680 = tempType679.GetMethod("opRepartoReso");
-      short retVal = ((short)(tempMethodInfo680.Invoke(this.ocx, paramArray678)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoReso").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opRepartoReso(short codOpr, string descProd, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -293,7 +279,7 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoResoQInt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray696 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         qta,
@@ -301,9 +287,7 @@ namespace AxMelreRa {
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType697 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo698 = tempType697.GetMethod("opRepartoResoQInt");
-      short retVal = ((short)(tempMethodInfo698.Invoke(this.ocx, paramArray696)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoResoQInt").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opRepartoResoQInt(short codOpr, string descProd, short qta, decimal prezzo, short rep, short tipoPrezzo, string codProd) {
@@ -317,7 +301,7 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opRepartoResoQDec", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray712 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         descProd,
         qtaDec,
@@ -325,10 +309,8 @@ namespace AxMelreRa {
         rep,
         ((short)(1)),
         "0000000000000000000000000000000000000000"};
-      System.Type tempType713 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo714 = tempType713.GetMethod("opRepartoResoQDec");
-      short retVal = ((short)(tempMethodInfo714.Invoke(this.ocx, paramArray712)));
-      rep = ((short)(paramArray712[4]));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opRepartoResoQDec").Invoke(this.ocx, paramArray)));
+      rep = ((short)(paramArray[4]));
       return retVal;
     }
     public virtual short opRepartoResoQDec(short codOpr, string descProd, float qtaDec, decimal prezzo, ref short rep, short tipoPrezzo, string codProd) {
@@ -496,12 +478,10 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opContante", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray858 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         0M};
-      System.Type tempType859 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo860 = tempType859.GetMethod("opContante");
-      short retVal = ((short)(tempMethodInfo860.Invoke(this.ocx, paramArray858)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opContante").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opContante(short codOpr, decimal importo) {
@@ -515,13 +495,11 @@ namespace AxMelreRa {
       if ((this.ocx == null)) {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("opContanteVal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      object[] paramArray875 = new object[] {
+      object[] paramArray = new object[] {
         codOpr,
         nValuta,
         0M};
-      System.Type tempType876 = typeof(MelreRa._MivolixFPControl);
-      System.Reflection.MethodInfo tempMethodInfo877 = tempType876.GetMethod("opContanteVal");
-      short retVal = ((short)(tempMethodInfo877.Invoke(this.ocx, paramArray875)));
+      short retVal = ((short)(typeof(MelreRa._MivolixFPControl).GetMethod("opContanteVal").Invoke(this.ocx, paramArray)));
       return retVal;
     }
     public virtual short opContanteVal(short codOpr, short nValuta, decimal importoValuta) {

@@ -3,7 +3,6 @@ using System;
 using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using System.Reflection;
 
 namespace AxMelreRa
 {
@@ -257,14 +256,12 @@ namespace AxMelreRa
                 throw new AxHost.InvalidActiveXStateException("opAssegnoVal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
     
-            Object[] argss = new Object[]{
+            Object[] args = new Object[]{
                 codOpr,
                 nValuta,
                 0m,
             };
-            Type type = typeof(MelreRa._MivolixFPControl);
-            MethodInfo method = type.GetMethod("opAssegnoVal");
-            Int16 returnValue = (Int16)method.Invoke(ocx, argss);
+            Int16 returnValue = (Int16)typeof(MelreRa._MivolixFPControl).GetMethod("opAssegnoVal").Invoke(ocx, args);
             return returnValue;
         }
         public virtual Int16 opAssegnoVal ( Int16 codOpr, Int16 nValuta, Decimal importoValuta) {
